@@ -182,7 +182,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 			{
 				if (_selectSkillIndex > 4)
 				{
-					if (BattleManager.Instance._player[_selectSkillIndex-5]._hp == BattleManager.Instance._player[_selectSkillIndex-5]._maxHp)
+					if (BattleManager.Instance._player[_selectSkillIndex / 2]._hp == BattleManager.Instance._player[_selectSkillIndex / 2]._maxHp)
 					{
 						OnSkillUseCancel();
 						return;
@@ -190,7 +190,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 				}
 				else
 				{
-					if (BattleManager.Instance._player[_selectSkillIndex]._hp == BattleManager.Instance._player[_selectSkillIndex]._maxHp)
+					if (BattleManager.Instance._player[_selectSkillIndex / 2]._hp == BattleManager.Instance._player[_selectSkillIndex / 2]._maxHp)
 					{
 						OnSkillUseCancel();
 						return;

@@ -1,0 +1,6 @@
+/// <summary>
+/// The base of table rows.
+/// </summary>
+public class BaseProperty
+{
+}
