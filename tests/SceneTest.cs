@@ -28,7 +28,7 @@ public abstract class SceneTest
 	/// </summary>
 	protected static void Run(float seconds)
 	{
-		for (int ii = 0; ii < Math.Round(seconds * 10); ++ii)
+		for (int ii = 0; ii < Frames(seconds); ++ii)
 			Engine.Frame(0.1f);
 	}
 
@@ -39,7 +39,7 @@ public abstract class SceneTest
 	protected static string RunUntilUsed(float seconds)
 	{
 		UseSkillMoveIcon flying = UnityEngine.Object.FindObjectOfType<UseSkillMoveIcon>();
-		for (int ii = 0; ii < seconds * 10; ++ii)
+		for (int ii = 0; ii < Frames(seconds); ++ii)
 		{
 			Engine.Frame(0.1f);
 			UseSkillMoveIcon icon = UnityEngine.Object.FindObjectOfType<UseSkillMoveIcon>();
@@ -47,6 +47,11 @@ public abstract class SceneTest
 				return icon._icon.spriteName;
 		}
 		return null;
+	}
+
+	static int Frames(float seconds)
+	{
+		return (int)Math.Round(seconds * 10);
 	}
 
 	protected static void Tap(SkillSlot slot)
