@@ -116,8 +116,9 @@ public static class Program
 			if (panel._cardIcon[ii].gameObject.activeInHierarchy)
 				Console.WriteLine(string.Format("   card {0}: {1} on {2}, colour {3:0.0}", ii, panel._cardIcon[ii].spriteName, panel._cardBGIcon[ii].spriteName, panel._cardIcon[ii].color.r));
 		}
-		if (panel._useSkillSlot.gameObject.activeInHierarchy)
-			Console.WriteLine("   use slot: " + panel.Label_UseSkillName.text + " - " + panel._useSkillInfoLabel.text);
+		// A usable skill is shown and used in the same frame; its name and tip stay on the labels.
+		if (panel.Label_UseSkillName.text != null)
+			Console.WriteLine("   use slot" + (panel._useSkillSlot.gameObject.activeSelf ? "" : " (hidden)") + ": " + panel.Label_UseSkillName.text + " - " + panel._useSkillInfoLabel.text);
 		UseSkillMoveIcon icon = UnityEngine.Object.FindObjectOfType<UseSkillMoveIcon>();
 		if (icon)
 			Console.WriteLine(string.Format("   flying icon {0}: scale {1:0.00}, alpha {2:0.00}", icon._icon.spriteName, icon.transform.localScale.x, icon._icon.color.a));
