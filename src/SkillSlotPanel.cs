@@ -139,7 +139,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 				{
 					ClearReservationSkill((pos*2));
 					_skillSlot[(pos*2)+0].SetDead(false);
-					_skillSlot[(pos*2)+0].SetWaitCoolTime(_skillSlot[(pos*2)+1]._waitCoolTime);
+					_skillSlot[(pos*2)+0].SetWaitCoolTime(_skillSlot[(pos*2)+0]._waitCoolTime);
 					SetCardLive(pos);
 				}
 				if (_skillSlot[(pos*2)+1].IsDead() == true)
@@ -420,14 +420,16 @@ public class SkillSlotPanel  : MonoBehaviour {
 			//예약 3개와 같으면 앞에거 취소하고 새로 예약
 			if (_skillReservationList.Count >= 3)
 			{
-				// If the oldest skill is the one on show, its selection is cancelled as well.
+				// If the oldest skill is the one on show, cancelling it also dequeues it.
 				if (_useSkillSlot._info == _skillReservationList[0]._info)
 				{
 					OnSkillUseCancel();
 				}
-
-				_skillReservationList[0].SetReservationLabel(string.Empty);
-				_skillReservationList.RemoveAt(0);				
+				else
+				{
+					_skillReservationList[0].SetReservationLabel(string.Empty);
+					_skillReservationList.RemoveAt(0);				
+				}
 			}
 
 			//예약 추가

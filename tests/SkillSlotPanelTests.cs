@@ -46,6 +46,18 @@ public class SkillSlotPanelTests : SceneTest
 		Tap(scene.Slot(3));
 		Assert.Equal(new[] { scene.Slot(4), scene.Slot(1), scene.Slot(3) }, scene.Panel._skillReservationList);
 		Assert.Equal(new[] { "", "Reserved 1", "Reserved 2", "Reserved 3" }, new[] { 0, 4, 1, 3 }.Select(ii => scene.Slot(ii)._reservationLabel.text));
+
+		// A fourth tap while the oldest is on show cancels that one only.
+		scene.Panel.gameObject.SendMessage("OnAutoButtonClick");
+		scene.Battle.enabled = false;
+		for (int ii = 0; ii < 110 && !scene.Panel._useSkillSlot.gameObject.activeSelf; ++ii)
+			Engine.Frame(0.1f);
+		Assert.Equal(4, scene.Panel.GetUseSkillWaitIdx());
+		Tap(scene.Slot(5));
+		Assert.False(scene.Panel._useSkillSlot.gameObject.activeSelf);
+		Assert.Equal(new[] { scene.Slot(1), scene.Slot(3), scene.Slot(5) }, scene.Panel._skillReservationList);
+		Assert.False(scene.Slot(4)._reservationLabel.gameObject.activeSelf);
+		Assert.Equal(new[] { "Reserved 1", "Reserved 2", "Reserved 3" }, new[] { 1, 3, 5 }.Select(ii => scene.Slot(ii)._reservationLabel.text));
 	}
 
 	[Fact]
