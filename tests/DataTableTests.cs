@@ -17,8 +17,7 @@ public class DataTableTests : SceneTest
 		Assert.Equal(new[] { "반복 취소", "자동 스킬", "자동 스킬" }, Array.ConvertAll(korean.Panel._staticLabels, label => label.text));
 		Assert.Equal("예약 1", korean.Slot(0)._reservationLabel.text);
 
-		Engine.Reset();
-		SkillSlotPanel.Instance = null;
+		ClearScene();
 		BattleScene other = new BattleScene();
 		other.Tables.CurLanguage = SystemLanguage.Japanese;
 		StartBattle(other);

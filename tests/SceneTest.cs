@@ -12,6 +12,11 @@ public abstract class SceneTest
 {
 	protected SceneTest()
 	{
+		ClearScene();
+	}
+
+	protected static void ClearScene()
+	{
 		Engine.Reset();
 		SkillSlotPanel.Instance = null;
 	}
