@@ -19,7 +19,7 @@ public class Character : MonoBehaviour {
 
 	public bool IsDead
 	{
-		get { return (int)_hp <= 0; }
+		get { return _hp <= 0; }
 	}
 
 	public bool IsStun()

@@ -100,7 +100,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 			return;
 
 		// At most five heroes are checked; positions past the player count are skipped.
-		for (int ii=0; ii<5; ++ii)
+		for (int ii=0; ii<ClientConst.kMaxPartyCharacter; ++ii)
 		{
 			if (ii >= BattleManager.Instance._player.Count)
 				continue;
@@ -108,7 +108,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 			int pos = BattleManager.Instance._player[ii]._battlePos;
 			// Stun and silence are handled like death: both slots are disabled, their reservations
 			// dropped and the card greyed.
-			if ((int)BattleManager.Instance._player[ii]._hp <= 0
+			if (BattleManager.Instance._player[ii]._hp <= 0
 				|| BattleManager.Instance._player[ii].IsStun()
 				|| BattleManager.Instance._player[ii].IsSilence())
 			{
@@ -501,7 +501,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 		if(hero!=null)
 		{
 			SetCardIcon(heroPositionIdx		, hero.BaseInfo);
-			for (int ii=0; ii<2; ii++)
+			for (int ii=0; ii<ClientConst.kMaxActiveSkill; ii++)
 			{
 				if (hero._skillList.ContainsKey(ii))
 				{
@@ -587,19 +587,19 @@ public class SkillSlotPanel  : MonoBehaviour {
 	{
 		for (int ii=0; ii<_skillSlot.Length; ++ii)
 		{
-			// Using any skill puts every slot on a global cool time of 10.
-			_skillSlot[ii].SetGlobalCoolTime(10);
+			// Using any skill puts every slot on the global cool time.
+			_skillSlot[ii].SetGlobalCoolTime((int)GamePlayEnum.eGlobalCoolTime);
 		}		
 	}
 
 	/// <summary>
-	/// Returns 255 in both outputs when no active, usable slot of a conscious hero matches. For
-	/// example, match at slot 7 gives hero 3 and skill 1.
+	/// Returns kByteBadIndex in both outputs when no active, usable slot of a conscious hero
+	/// matches. For example, match at slot 7 gives hero 3 and skill 1.
 	/// </summary>
 	void GetReadyEnemmyUseSkillForMainTypeAndTargetType(ref byte slot, ref byte skillSlot, SkillType type, SkillTargetType targetType)
 	{
-		byte enemmyUseSlot		=	255;
-		byte enemmyUseSkillSlot	=	255;
+		byte enemmyUseSlot		=	ClientConst.kByteBadIndex;
+		byte enemmyUseSkillSlot	=	ClientConst.kByteBadIndex;
 
 		for (byte ii=0; ii<_skillSlot.Length; ++ii)
 		{			
@@ -619,7 +619,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 			{
 				if (_skillSlot[ii]._info.Target == targetType)
 				{
-					if (enemmyUseSlot == 255)
+					if (enemmyUseSlot == ClientConst.kByteBadIndex)
 					{
 						enemmyUseSlot		=	(byte)(ii / 2);
 						enemmyUseSkillSlot	=	(byte)(ii % 2);
@@ -639,8 +639,8 @@ public class SkillSlotPanel  : MonoBehaviour {
 
 	void GetReadyEnemmyUseSkillForType(ref byte slot, ref byte skillSlot, SkillType type)
 	{
-		byte enemmyUseSlot		=	255;
-		byte enemmyUseSkillSlot	=	255;
+		byte enemmyUseSlot		=	ClientConst.kByteBadIndex;
+		byte enemmyUseSkillSlot	=	ClientConst.kByteBadIndex;
 		
 		for (byte ii=0; ii<_skillSlot.Length; ++ii)
 		{			
@@ -658,7 +658,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 
 			if (_skillSlot[ii]._info.Type == type)
 			{
-				if (enemmyUseSlot == 255)
+				if (enemmyUseSlot == ClientConst.kByteBadIndex)
 				{
 					enemmyUseSlot		=	(byte)(ii / 2);
 					enemmyUseSkillSlot	=	(byte)(ii % 2);
@@ -677,8 +677,8 @@ public class SkillSlotPanel  : MonoBehaviour {
 
 	void GetReadyEnemmyUseSkillForSubType(ref byte slot, ref byte skillSlot, SkillSubType type)
 	{
-		byte enemmyUseSlot		=	255;
-		byte enemmyUseSkillSlot	=	255;
+		byte enemmyUseSlot		=	ClientConst.kByteBadIndex;
+		byte enemmyUseSkillSlot	=	ClientConst.kByteBadIndex;
 		
 		for (byte ii=0; ii<_skillSlot.Length; ++ii)
 		{			
@@ -698,7 +698,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 				    || _skillSlot[ii]._owner.IsSilence() == true)
 					continue;
 
-				if (enemmyUseSlot == 255)
+				if (enemmyUseSlot == ClientConst.kByteBadIndex)
 				{
 					enemmyUseSlot		=	(byte)(ii / 2);
 					enemmyUseSkillSlot	=	(byte)(ii % 2);
@@ -721,22 +721,22 @@ public class SkillSlotPanel  : MonoBehaviour {
 			return;
 
 		bool bFindSkill = false;
-		byte useSlot			=	255;
-		byte useSkillSlot		=	255;
-		byte enemmyUseSlot		=	255;
-		byte enemmyUseSkillSlot	=	255;
-		// 255 means no hero has lost HP.
+		byte useSlot			=	ClientConst.kByteBadIndex;
+		byte useSkillSlot		=	ClientConst.kByteBadIndex;
+		byte enemmyUseSlot		=	ClientConst.kByteBadIndex;
+		byte enemmyUseSkillSlot	=	ClientConst.kByteBadIndex;
+		// kByteBadIndex means no hero has lost HP.
 		byte lowHpSlot = BattleManager.Instance.GetHpLossHeroSlot(true);
 
 		// The self-heal branch is tried 79 times in 99. The healer's own HP must also be below
 		// 80%, e.g. 700/1000 = 0.7.
-		if (UnityEngine.Random.Range(1, 100) < 80 && lowHpSlot != 255)
+		if (UnityEngine.Random.Range(1, 100) < 80 && lowHpSlot != ClientConst.kByteBadIndex)
 		{
 			GetReadyEnemmyUseSkillForMainTypeAndTargetType(ref enemmyUseSlot
 			                                               , ref enemmyUseSkillSlot
 			                                               , SkillType.eSkill_Heal
 			                                               , SkillTargetType.eSelfTarget);
-			if (enemmyUseSlot != 255
+			if (enemmyUseSlot != ClientConst.kByteBadIndex
 			    && BattleManager.Instance._player[enemmyUseSlot]._hp.Get() < BattleManager.Instance._player[enemmyUseSlot]._maxHp.Get()
 			    && (float)BattleManager.Instance._player[enemmyUseSlot]._hp / (float)BattleManager.Instance._player[enemmyUseSlot]._maxHp < 0.8f)
 			{
@@ -748,13 +748,13 @@ public class SkillSlotPanel  : MonoBehaviour {
 
 		// A single-target heal, or failing that an all-target heal, is tried whenever someone is
 		// hurt. If a self heal was already chosen, it can still override it 79 times in 99.
-		if (lowHpSlot != 255 && (bFindSkill == false || UnityEngine.Random.Range(1, 100) < 80))
+		if (lowHpSlot != ClientConst.kByteBadIndex && (bFindSkill == false || UnityEngine.Random.Range(1, 100) < 80))
 		{				
 			GetReadyEnemmyUseSkillForMainTypeAndTargetType(ref enemmyUseSlot
 			                                               , ref enemmyUseSkillSlot
 			                                               , SkillType.eSkill_Heal
 			                                               , SkillTargetType.eSingleTarget);		
-			if (enemmyUseSlot != 255)
+			if (enemmyUseSlot != ClientConst.kByteBadIndex)
 			{
 				useSlot			=	enemmyUseSlot;
 				useSkillSlot	=	enemmyUseSkillSlot;
@@ -766,7 +766,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 				                                               , ref enemmyUseSkillSlot
 				                                               , SkillType.eSkill_Heal
 				                                               , SkillTargetType.eAllTarget);		
-				if (enemmyUseSlot != 255)
+				if (enemmyUseSlot != ClientConst.kByteBadIndex)
 				{
 					useSlot			=	enemmyUseSlot;
 					useSkillSlot	=	enemmyUseSkillSlot;
@@ -781,7 +781,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 		if (bFindSkill == false || UnityEngine.Random.Range(1, 100) < 50)
 		{
 			GetReadyEnemmyUseSkillForType(ref enemmyUseSlot, ref enemmyUseSkillSlot, SkillType.eSkill_Attack);
-			if (enemmyUseSlot != 255)
+			if (enemmyUseSlot != ClientConst.kByteBadIndex)
 			{
 				useSlot			=	enemmyUseSlot;
 				useSkillSlot	=	enemmyUseSkillSlot;
@@ -792,7 +792,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 		if (bFindSkill == false || UnityEngine.Random.Range(1, 100) < 50)
 		{
 			GetReadyEnemmyUseSkillForType(ref enemmyUseSlot, ref enemmyUseSkillSlot, SkillType.eSkill_Buff);
-			if (enemmyUseSlot != 255)
+			if (enemmyUseSlot != ClientConst.kByteBadIndex)
 			{
 				useSlot			=	enemmyUseSlot;
 				useSkillSlot	=	enemmyUseSkillSlot;
@@ -803,7 +803,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 		if (bFindSkill == false || UnityEngine.Random.Range(1, 100) < 50)
 		{
 			GetReadyEnemmyUseSkillForType(ref enemmyUseSlot, ref enemmyUseSkillSlot, SkillType.eSkill_DeBuff);
-			if (enemmyUseSlot != 255)
+			if (enemmyUseSlot != ClientConst.kByteBadIndex)
 			{
 				useSlot			=	enemmyUseSlot;
 				useSkillSlot	=	enemmyUseSkillSlot;
@@ -816,7 +816,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 			// Cleanse, dispel and revive count only when they have something to act on.
 			GetReadyEnemmyUseSkillForType(ref enemmyUseSlot, ref enemmyUseSkillSlot, SkillType.eSkill_ClearBuff);
 			//버프가 있나?
-			if (enemmyUseSlot != 255 && BattleManager.Instance.CheckBuffHero(false) == true)
+			if (enemmyUseSlot != ClientConst.kByteBadIndex && BattleManager.Instance.CheckBuffHero(false) == true)
 			{
 				useSlot			=	enemmyUseSlot;
 				useSkillSlot	=	enemmyUseSkillSlot;
@@ -828,7 +828,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 		{
 			GetReadyEnemmyUseSkillForType(ref enemmyUseSlot, ref enemmyUseSkillSlot, SkillType.eSkill_ClearDeBuff);
 			//디버프한놈 있나?
-			if (enemmyUseSlot != 255 && BattleManager.Instance.CheckDeBuffHero(true) == true)
+			if (enemmyUseSlot != ClientConst.kByteBadIndex && BattleManager.Instance.CheckDeBuffHero(true) == true)
 			{
 				useSlot			=	enemmyUseSlot;
 				useSkillSlot	=	enemmyUseSkillSlot;
@@ -840,7 +840,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 		{
 			GetReadyEnemmyUseSkillForType(ref enemmyUseSlot, ref enemmyUseSkillSlot, SkillType.eSkill_Resurrection);
 			//죽은 아군이 있나?
-			if (enemmyUseSlot != 255 && BattleManager.Instance.CheckDeadHero(true) == true)
+			if (enemmyUseSlot != ClientConst.kByteBadIndex && BattleManager.Instance.CheckDeadHero(true) == true)
 			{
 				useSlot			=	enemmyUseSlot;
 				useSkillSlot	=	enemmyUseSkillSlot;
@@ -849,7 +849,7 @@ public class SkillSlotPanel  : MonoBehaviour {
 		}
 
 		// Queued reservations always take precedence over the auto pick.
-		if (useSlot != 255 && _skillReservationList.Count == 0)
+		if (useSlot != ClientConst.kByteBadIndex && _skillReservationList.Count == 0)
 		{
 			SetSelectSkillAuto(useSlot * 2 + useSkillSlot);	
 		}
