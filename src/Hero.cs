@@ -7,7 +7,7 @@ public class Hero : BaseProperty
 	public string	Skill2_Name;
 	public string	Skill1_Tip;
 	public string	Skill2_Tip;
-	public string[]	_skillIcon = new string[2];
+	public string[]	_skillIcon = new string[ClientConst.kMaxActiveSkill];
 	public string	Icon;
 	public int		Grade;
 }
